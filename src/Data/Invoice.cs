@@ -107,9 +107,8 @@ namespace BribeRen.Data
 
         #region Internal Methods
         /// <summary>
-        /// Writes one line per billed item, repeating the invoice and patient fields on each. No
-        /// separator goes between lines, so callers must add line breaks. With no items the result
-        /// is empty.
+        /// Writes one line per billed item, repeating the invoice and patient fields on each. Each
+        /// line ends with a line break. With no items the result is empty.
         /// </summary>
         internal string GetTextFileData()
         {
@@ -144,7 +143,7 @@ namespace BribeRen.Data
                 data += this.Patient.FirstName + ";";
                 data += this.Patient.Gender + ";";
                 data += this.Patient.LastName + ";";
-                data += this.Patient.Title;
+                data += this.Patient.Title + Environment.NewLine;
             }
             return data;
         }

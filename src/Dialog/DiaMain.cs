@@ -25,7 +25,7 @@ namespace BribeRen.Dialog
 		
 		/// <summary>
 		/// "en-EN" is treated as en-US, and any other unknown value falls back to en-US with an
-		/// error logged. Only the calling thread's cultures are changed.
+		/// error logged. Only the calling thread's cultures are changed, and the texts follow them.
 		/// </summary>
 		static private void ApplyUserSettings()
 		{
@@ -49,6 +49,7 @@ namespace BribeRen.Dialog
 					break;
 				}
 			} 
+			ToolMethods.Language = Thread.CurrentThread.CurrentUICulture.Name;
 		}
 		
 		/// <summary>
@@ -124,7 +125,7 @@ namespace BribeRen.Dialog
 		{
 			HideAllPanels();
 			diaTcmDiagnose.panelTcmDiagnose.Visible = true;
-			diaTcmRecipe.UpdateData();
+			diaTcmDiagnose.UpdateData();
 		}
 		
 		private void ButtonTcmRecipeClick(object sender, EventArgs eventArguments)
@@ -188,6 +189,7 @@ namespace BribeRen.Dialog
 		private void LoadApplication(bool show = false)
 		{
 			ApplyUserSettings();
+			Localization.Localize(this);
 			DatabaseInterface.Load();
 			comboBoxLastName.AutoCompleteCustomSource = DatabaseInterface.GetLastNames();
 			
@@ -247,19 +249,19 @@ namespace BribeRen.Dialog
 		}
 		
 		/// <summary>
-		/// Runs on every keystroke. The last name is written to the current patient before the
-		/// first-name suggestions are rebuilt.
+		/// Runs on every keystroke. A new current patient with the last name is started before the
+		/// first-name suggestions are rebuilt, so a stored patient chosen before keeps his name.
 		/// </summary>
 		private void ComboBoxLastNameTextChanged(object sender, EventArgs eventArguments)
 		{
-			DatabaseInterface.CurrentPatient.LastName = comboBoxLastName.Text;
+			DatabaseInterface.CurrentPatient = new Patient { LastName = comboBoxLastName.Text };
 			comboBoxFirstName.AutoCompleteCustomSource = DatabaseInterface.GetFirstNames();
 		}
 		
 		private void ComboBoxFirstNameTextChanged(object sender, EventArgs eventArguments)
 		{
-			// Update current patient
-			DatabaseInterface.CurrentPatient.LastName = comboBoxLastName.Text;
+			// Start a new current patient, so the stored patient chosen before keeps his names
+			DatabaseInterface.CurrentPatient = new Patient { LastName = comboBoxLastName.Text };
 			DatabaseInterface.CurrentPatient.FirstName = comboBoxFirstName.Text;
 			DatabaseInterface.GetCurrentPatientBirthday();
 			// The date format follows the thread culture set at startup, e.g. 24.12.1980 under

@@ -40,15 +40,24 @@ namespace BribeRen.Dialog
 
 		private void ButtonPrintClick(object sender, EventArgs eventArguments)
 		{
+			Print(this.richTextBoxRecipe.Text);
+		}
+
+		/// <summary>
+		/// Prints a recipe's text on its page; the TCM recipe view prints through here too.
+		/// </summary>
+		internal static void Print(string recipe)
+		{
 			// Only the plain Text is passed on, so the rich text formatting does not reach the
 			// printed page.
-			DiaPrintRecipe dpr = new DiaPrintRecipe(this.richTextBoxRecipe.Text);
+			DiaPrintRecipe dpr = new DiaPrintRecipe(recipe);
 			dpr.Show();
 			PrintDocument printDocument = new System.Drawing.Printing.PrintDocument();
 			ToolMethods.ObjectToPrint = dpr;
 			printDocument.PrintPage += ToolMethods.PrintImage;
 			PrintDialog printDialog = new PrintDialog { Document = printDocument };
-			printDialog.ShowDialog();
+			if (printDialog.ShowDialog() == DialogResult.OK)
+				printDocument.Print();
 			ToolMethods.ShowMessageBox("lbl_Done");
 		}
 		#endregion

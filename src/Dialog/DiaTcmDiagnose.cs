@@ -1,4 +1,6 @@
 using BribeRen.Data;
+using BribeRen.Data.Database;
+using Database = BribeRen.Data.Database;
 using BribeRen.Tools;
 using System;
 using System.Windows.Forms;

@@ -198,6 +198,8 @@ namespace BribeRen.Tools
                         ToolStripMenuItemUnderline, ToolStripMenuItemRed, ToolStripMenuItemBlue, 
                         ToolStripMenuItemGreen, ToolStripMenuItemYellow
                     });
+            // The item texts set above are keys; they are shown in the current language.
+            Localization.Localize(ContextMenuStrip);
 
             ContextMenuStrip.RenderMode = ToolStripRenderMode.Professional;
             // The height of 202 fits the eight items at a height of 22 each plus the menu's
