@@ -62,7 +62,7 @@ namespace BribeRen.Dialog
 			this.textBoxPaymentDetails.Text = Settings.Default.PaymentDetails;
 
 			// Set invoice details.
-			this.textBoxInvoiceDetails.Text = Localization.GetLocalizedText("lbl_Invoice_number") + " " + invoice.Number;
+			this.textBoxInvoiceDetails.Text = Localization.GetLocalizedText("lbl_Invoice_number") + " " + invoice.Number + "\n";
 
 			// Sums only the items shown on this page, not the whole invoice.
 			double total = 0;
