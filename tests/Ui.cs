@@ -94,6 +94,26 @@ namespace BribeRen.Tests
 			return dialogs;
 		}
 
+		/// <summary>
+		/// Answers a file dialog by typing the file name and pressing its Open or Save button;
+		/// any other dialog is closed.
+		/// </summary>
+		protected static Action<Form> TypeFileName(string fileName)
+		{
+			return form =>
+			{
+				ComboBox fileNameBox = form.Controls.OfType<ComboBox>().Where(box => box.GetType() == typeof(ComboBox)).OrderBy(box => box.Top).FirstOrDefault();
+				if (fileNameBox == null)
+				{
+					form.Close();
+					return;
+				}
+
+				fileNameBox.Text = fileName;
+				form.Controls.OfType<Button>().First(button => button.Text == "Open" || button.Text == "Save").PerformClick();
+			};
+		}
+
 		protected static IEnumerable<string> AllTexts(Control control)
 		{
 			return new[] { control.Text }.Concat(control.Controls.Cast<Control>().SelectMany(AllTexts));
