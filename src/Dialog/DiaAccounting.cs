@@ -139,21 +139,14 @@ namespace BribeRen.Dialog
 		#endregion
 
 		#region Designer
-		private static Button NewButton(string text, EventHandler click)
-		{
-			Button button = new Button { BackColor = Color.AliceBlue, Dock = DockStyle.Fill, Text = text, UseVisualStyleBackColor = false };
-			button.Click += click;
-			return button;
-		}
-
 		private void InitializeComponent()
 		{
 			this.panelAccounting = new Panel();
 			this.tableLayoutPanel = new TableLayoutPanel();
 			this.comboBoxType = new ComboBox();
-			this.buttonPaid = NewButton("lbl_Paid", this.ButtonPaidClick);
-			this.buttonReminder = NewButton("lbl_Reminder", this.ButtonReminderClick);
-			this.buttonExport = NewButton("lbl_Export", this.ButtonExportClick);
+			this.buttonPaid = ToolMethods.NewButton("lbl_Paid", this.ButtonPaidClick);
+			this.buttonReminder = ToolMethods.NewButton("lbl_Reminder", this.ButtonReminderClick);
+			this.buttonExport = ToolMethods.NewButton("lbl_Export", this.ButtonExportClick);
 			this.listViewInvoices = new ListView();
 			this.panelAccounting.SuspendLayout();
 			this.tableLayoutPanel.SuspendLayout();

@@ -68,7 +68,7 @@ namespace BribeRen.Dialog
 		{
 			this.panelDiagnose = new Panel();
 			this.tableLayoutPanel = new TableLayoutPanel();
-			this.buttonAdd = new Button();
+			this.buttonAdd = ToolMethods.NewButton("lbl_Add", this.ButtonAddClick);
 			this.labelDiagnose = new Label();
 			this.richTextBoxDiagnose = new RichTextBox();
 			this.labelICD = new Label();
@@ -107,13 +107,6 @@ namespace BribeRen.Dialog
 			this.tableLayoutPanel.RowStyles.Add(new RowStyle(SizeType.Absolute, 20F));
 			this.tableLayoutPanel.RowStyles.Add(new RowStyle(SizeType.Percent, 50F));
 
-			// buttonAdd
-			this.buttonAdd.BackColor = Color.AliceBlue;
-			this.buttonAdd.Dock = DockStyle.Fill;
-			this.buttonAdd.Name = "buttonAdd";
-			this.buttonAdd.Text = "lbl_Add";
-			this.buttonAdd.UseVisualStyleBackColor = false;
-			this.buttonAdd.Click += this.ButtonAddClick;
 
 			// labelDiagnose
 			this.tableLayoutPanel.SetColumnSpan(this.labelDiagnose, 2);

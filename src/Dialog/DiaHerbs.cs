@@ -78,8 +78,8 @@ namespace BribeRen.Dialog
 		{
 			this.panelHerbs = new Panel();
 			this.tableLayoutPanel = new TableLayoutPanel();
-			this.buttonAdd = new Button();
-			this.buttonDelete = new Button();
+			this.buttonAdd = ToolMethods.NewButton("lbl_Add", this.ButtonAddClick);
+			this.buttonDelete = ToolMethods.NewButton("lbl_Delete", this.ButtonDeleteClick);
 			this.textBoxName = new TextBox();
 			this.listBoxHerbs = new ListBox();
 			this.panelHerbs.SuspendLayout();
@@ -112,21 +112,7 @@ namespace BribeRen.Dialog
 			this.textBoxName.Anchor = AnchorStyles.Left | AnchorStyles.Right;
 			this.textBoxName.Name = "textBoxName";
 
-			// buttonAdd
-			this.buttonAdd.BackColor = Color.AliceBlue;
-			this.buttonAdd.Dock = DockStyle.Fill;
-			this.buttonAdd.Name = "buttonAdd";
-			this.buttonAdd.Text = "lbl_Add";
-			this.buttonAdd.UseVisualStyleBackColor = false;
-			this.buttonAdd.Click += this.ButtonAddClick;
 
-			// buttonDelete
-			this.buttonDelete.BackColor = Color.AliceBlue;
-			this.buttonDelete.Dock = DockStyle.Fill;
-			this.buttonDelete.Name = "buttonDelete";
-			this.buttonDelete.Text = "lbl_Delete";
-			this.buttonDelete.UseVisualStyleBackColor = false;
-			this.buttonDelete.Click += this.ButtonDeleteClick;
 
 			// listBoxHerbs
 			this.tableLayoutPanel.SetColumnSpan(this.listBoxHerbs, 3);

@@ -134,23 +134,16 @@ namespace BribeRen.Dialog
 		#endregion
 
 		#region Designer
-		private static Button NewButton(string text, EventHandler click)
-		{
-			Button button = new Button { BackColor = Color.AliceBlue, Dock = DockStyle.Fill, Text = text, UseVisualStyleBackColor = false };
-			button.Click += click;
-			return button;
-		}
-
 		private void InitializeComponent()
 		{
 			this.panelInvoice = new Panel();
 			this.tableLayoutPanel = new TableLayoutPanel();
-			this.buttonClear = NewButton("lbl_Clear", this.ButtonClearClick);
-			this.buttonSave = NewButton("lbl_Save", this.ButtonSaveClick);
-			this.buttonPrint = NewButton("lbl_Print", this.ButtonPrintClick);
+			this.buttonClear = ToolMethods.NewButton("lbl_Clear", this.ButtonClearClick);
+			this.buttonSave = ToolMethods.NewButton("lbl_Save", this.ButtonSaveClick);
+			this.buttonPrint = ToolMethods.NewButton("lbl_Print", this.ButtonPrintClick);
 			this.labelNumber = new Label();
 			this.comboBoxNumber = new ComboBox();
-			this.buttonAdd = NewButton("lbl_Add", this.ButtonAddClick);
+			this.buttonAdd = ToolMethods.NewButton("lbl_Add", this.ButtonAddClick);
 			this.listViewItems = new ListView();
 			this.labelTotal = new Label();
 			this.panelInvoice.SuspendLayout();

@@ -64,7 +64,7 @@ namespace BribeRen.Dialog
 		{
 			this.panelLabor = new Panel();
 			this.tableLayoutPanel = new TableLayoutPanel();
-			this.buttonAdd = new Button();
+			this.buttonAdd = ToolMethods.NewButton("lbl_Add", this.ButtonAddClick);
 			this.listViewLabor = new ListView();
 			this.panelLabor.SuspendLayout();
 			this.tableLayoutPanel.SuspendLayout();
@@ -88,13 +88,6 @@ namespace BribeRen.Dialog
 			this.tableLayoutPanel.RowStyles.Add(new RowStyle(SizeType.Absolute, 40F));
 			this.tableLayoutPanel.RowStyles.Add(new RowStyle(SizeType.Percent, 100F));
 
-			// buttonAdd
-			this.buttonAdd.BackColor = Color.AliceBlue;
-			this.buttonAdd.Dock = DockStyle.Fill;
-			this.buttonAdd.Name = "buttonAdd";
-			this.buttonAdd.Text = "lbl_Add";
-			this.buttonAdd.UseVisualStyleBackColor = false;
-			this.buttonAdd.Click += this.ButtonAddClick;
 
 			// listViewLabor
 			this.tableLayoutPanel.SetColumnSpan(this.listViewLabor, 2);

@@ -97,7 +97,7 @@ namespace BribeRen.Dialog
 			this.dateTimePickerEnd = new DateTimePicker();
 			this.textBoxText = new TextBox();
 			this.buttonColor = new Button();
-			this.buttonAdd = new Button();
+			this.buttonAdd = ToolMethods.NewButton("lbl_Add", this.ButtonAddClick);
 			this.listViewAppointments = new ListView();
 			this.panelSchedule.SuspendLayout();
 			this.tableLayoutPanel.SuspendLayout();
@@ -160,13 +160,6 @@ namespace BribeRen.Dialog
 			this.buttonColor.UseVisualStyleBackColor = false;
 			this.buttonColor.Click += this.ButtonColorClick;
 
-			// buttonAdd
-			this.buttonAdd.BackColor = Color.AliceBlue;
-			this.buttonAdd.Dock = DockStyle.Fill;
-			this.buttonAdd.Name = "buttonAdd";
-			this.buttonAdd.Text = "lbl_Add";
-			this.buttonAdd.UseVisualStyleBackColor = false;
-			this.buttonAdd.Click += this.ButtonAddClick;
 
 			// listViewAppointments
 			this.tableLayoutPanel.SetColumnSpan(this.listViewAppointments, 6);

@@ -127,27 +127,20 @@ namespace BribeRen.Dialog
 		#endregion
 
 		#region Designer
-		private static Button NewButton(string text, EventHandler click)
-		{
-			Button button = new Button { BackColor = Color.AliceBlue, Dock = DockStyle.Fill, Text = text, UseVisualStyleBackColor = false };
-			button.Click += click;
-			return button;
-		}
-
 		private void InitializeComponent()
 		{
 			this.panelTcmRecipe = new Panel();
 			this.tableLayoutPanel = new TableLayoutPanel();
-			this.buttonClear = NewButton("lbl_Clear", this.ButtonClearClick);
-			this.buttonPrint = NewButton("lbl_Print", this.ButtonPrintClick);
+			this.buttonClear = ToolMethods.NewButton("lbl_Clear", this.ButtonClearClick);
+			this.buttonPrint = ToolMethods.NewButton("lbl_Print", this.ButtonPrintClick);
 			this.labelTemplate = new Label();
 			this.comboBoxTemplate = new ComboBox();
-			this.buttonSave = NewButton("lbl_Save", this.ButtonSaveClick);
-			this.buttonLoad = NewButton("lbl_Load", this.ButtonLoadClick);
+			this.buttonSave = ToolMethods.NewButton("lbl_Save", this.ButtonSaveClick);
+			this.buttonLoad = ToolMethods.NewButton("lbl_Load", this.ButtonLoadClick);
 			this.labelHerb = new Label();
 			this.comboBoxHerb = new ComboBox();
 			this.textBoxAmount = new TextBox();
-			this.buttonAdd = NewButton("lbl_Add", this.ButtonAddClick);
+			this.buttonAdd = ToolMethods.NewButton("lbl_Add", this.ButtonAddClick);
 			this.listViewRecipe = new ListView();
 			this.panelTcmRecipe.SuspendLayout();
 			this.tableLayoutPanel.SuspendLayout();

@@ -152,6 +152,16 @@ namespace BribeRen.Tools
             return new DateTime();
         }
 
+        /// <summary>
+        /// Makes a view's button: it fills its cell, shows the text and runs click when clicked.
+        /// </summary>
+        internal static Button NewButton(string text, EventHandler click)
+        {
+            Button button = new Button { BackColor = Color.AliceBlue, Dock = DockStyle.Fill, Text = text, UseVisualStyleBackColor = false };
+            button.Click += click;
+            return button;
+        }
+
         #endregion
 
         #region Methods
