@@ -76,8 +76,8 @@ namespace BribeRen.Data.Database
 		}
 
 		/// <summary>
-		/// Writes all data to the file. Every caller passes false for showMessage and wants no
-		/// message, so the flag asks for nothing else.
+		/// Writes all data to the file. No message is shown; every caller passes false for
+		/// showMessage.
 		/// </summary>
 		public static void Save(bool showMessage)
 		{
