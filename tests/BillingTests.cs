@@ -17,6 +17,7 @@ namespace BribeRen.Tests
 		private DiaInvoice MakeInvoice(params int[] goaNumbers)
 		{
 			DiaInvoice view = this.Show<DiaInvoice>("buttonInvoice", "diaInvoice");
+			this.ChoosePatient("Lin", "Anna");
 			ComboBox numbers = Get<ComboBox>(view, "comboBoxNumber");
 			foreach (int number in goaNumbers)
 			{
@@ -36,7 +37,6 @@ namespace BribeRen.Tests
 			Patient patient = new Patient { FirstName = "Anna", LastName = "Lin" };
 			patient.Address.City = "Berlin";
 			DatabaseInterface.Add(patient, DatabaseObjectTypeEnum.Patient);
-			this.ChoosePatient("Lin", "Anna");
 		}
 
 		[Test]

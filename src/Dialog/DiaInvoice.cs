@@ -100,6 +100,7 @@ namespace BribeRen.Dialog
 				return;
 			}
 
+			this.invoice.Patient = DatabaseInterface.CurrentPatient;
 			DatabaseInterface.Add(this.invoice, DatabaseObjectTypeEnum.Invoice);
 			this.ShowInvoice();
 			ToolMethods.ShowMessageBox("lbl_Done");
@@ -110,6 +111,7 @@ namespace BribeRen.Dialog
 		/// </summary>
 		private void ButtonPrintClick(object sender, EventArgs eventArguments)
 		{
+			this.invoice.Patient = DatabaseInterface.CurrentPatient;
 			DiaPrintInvoice page = new DiaPrintInvoice();
 			page.Show();
 			ToolMethods.ObjectToPrint = page;
