@@ -39,7 +39,8 @@ namespace BribeRen.Dialog
 
 		#region Methods
 		/// <summary>
-		/// Refreshes the GOA numbers to choose from and starts a new invoice for the current patient.
+		/// Refreshes the GOA numbers to choose from and starts a new invoice;
+		/// Save and Print give it the current patient.
 		/// </summary>
 		internal void UpdateData()
 		{
@@ -49,7 +50,7 @@ namespace BribeRen.Dialog
 				this.comboBoxNumber.Items.Add(goa.Number);
 			}
 
-			this.invoice = new Invoice { Patient = DatabaseInterface.CurrentPatient };
+			this.invoice = new Invoice();
 			this.ShowInvoice();
 		}
 
