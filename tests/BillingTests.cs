@@ -45,6 +45,10 @@ namespace BribeRen.Tests
 			DiaInvoice view = this.MakeInvoice(1, 2, 1);
 			StringAssert.StartsWith("Invoice number 1", Get<Label>(view, "labelTotal").Text);
 			StringAssert.EndsWith("Total 66", Get<Label>(view, "labelTotal").Text);
+			Patient other = new Patient { FirstName = "Jun", LastName = "Wang" };
+			other.Address.City = "Hamburg";
+			DatabaseInterface.Add(other, DatabaseObjectTypeEnum.Patient);
+			this.ChoosePatient("Wang", "Jun");
 			List<string> dialogs = Click(view, "buttonPrint");
 			StringAssert.Contains("Printer", dialogs[0]);
 			Form page = (Form)ToolMethods.ObjectToPrint;
@@ -53,9 +57,11 @@ namespace BribeRen.Tests
 			StringAssert.Contains("Acupuncture", pageText);
 			StringAssert.Contains("Total 66", pageText);
 			page.Dispose();
+			List<Invoice> invoices = (List<Invoice>)DatabaseInterface.Get(null, DatabaseObjectTypeEnum.Invoice);
+			Assert.AreEqual("Lin Berlin", invoices[0].Patient.LastName + " " + invoices[0].Patient.Address.City);
 
 			this.MakeInvoice(2);
-			List<Invoice> invoices = (List<Invoice>)DatabaseInterface.Get(null, DatabaseObjectTypeEnum.Invoice);
+			invoices = (List<Invoice>)DatabaseInterface.Get(null, DatabaseObjectTypeEnum.Invoice);
 			CollectionAssert.AreEqual(new[] { 1, 2 }, invoices.Select(invoice => invoice.Number));
 			Assert.AreEqual("Anna", invoices[1].Patient.FirstName);
 

@@ -109,10 +109,15 @@ namespace BribeRen.Dialog
 
 		/// <summary>
 		/// Prints the invoice, twenty items a page, as the recipe is printed.
+		/// An unsaved invoice takes the current patient; a saved one keeps its own.
 		/// </summary>
 		private void ButtonPrintClick(object sender, EventArgs eventArguments)
 		{
-			this.invoice.Patient = DatabaseInterface.CurrentPatient;
+			if (this.invoice.Number < 0)
+			{
+				this.invoice.Patient = DatabaseInterface.CurrentPatient;
+			}
+
 			DiaPrintInvoice page = new DiaPrintInvoice();
 			page.Show();
 			ToolMethods.ObjectToPrint = page;
