@@ -49,8 +49,7 @@ namespace BribeRen.Tests
 			other.Address.City = "Hamburg";
 			DatabaseInterface.Add(other, DatabaseObjectTypeEnum.Patient);
 			this.ChoosePatient("Wang", "Jun");
-			List<string> dialogs = Click(view, "buttonPrint");
-			StringAssert.Contains("Printer", dialogs[0]);
+			StringAssert.Contains("Printer", Click(view, "buttonPrint").Single());
 			Form page = (Form)ToolMethods.ObjectToPrint;
 			string pageText = string.Join("\n", AllTexts(page));
 			StringAssert.Contains("Berlin", pageText);
@@ -63,6 +62,7 @@ namespace BribeRen.Tests
 			this.MakeInvoice(2);
 			invoices = (List<Invoice>)DatabaseInterface.Get(null, DatabaseObjectTypeEnum.Invoice);
 			CollectionAssert.AreEqual(new[] { 1, 2 }, invoices.Select(invoice => invoice.Number));
+			Assert.IsTrue(new HashSet<Invoice>(invoices).Contains(new Invoice { Number = 2 }));
 			Assert.AreEqual("Anna", invoices[1].Patient.FirstName);
 
 			Invoice big = new Invoice();
@@ -70,8 +70,8 @@ namespace BribeRen.Tests
 			DiaPrintInvoice secondPage = new DiaPrintInvoice();
 			secondPage.SetData(big, 20);
 			string details = Get<TextBox>(secondPage, "textBoxInvoiceDetails").Text;
-			Assert.AreEqual("Invoice number -1", details.Split('\n')[0]);
-			Assert.AreEqual(5, details.Split('\n').Count(line => line.Contains("\t")));
+			StringAssert.StartsWith("Invoice number -1\r\n", details);
+			Assert.AreEqual(5, details.Split(new[] { "\r\n" }, StringSplitOptions.None).Count(line => line.Contains("\t")));
 			StringAssert.Contains("Total 5", Get<TextBox>(secondPage, "textBoxInvoiceSummary").Text);
 		}
 

@@ -3,7 +3,10 @@ namespace BribeRen.Tests
 	using System;
 	using System.Collections.Generic;
 	using System.Drawing;
+	using System.Globalization;
+	using System.IO;
 	using System.Linq;
+	using System.Threading;
 	using System.Windows.Forms;
 	using BribeRen.Data;
 	using BribeRen.Data.Database;
@@ -84,6 +87,11 @@ namespace BribeRen.Tests
 			SetText(view, "textBoxFactor", "2.3");
 			Click(view, "buttonModify");
 			Assert.AreEqual(2.3, goas.Single().Factor, 1e-9);
+			Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+			SetText(view, "textBoxSingleCharge", "4.66");
+			Click(view, "buttonModify");
+			Assert.AreEqual(4.66, goas.Single().SingleCharge, 1e-9);
+			Assert.IsTrue(new HashSet<Goa>(goas).Contains(new Goa { Number = 1 }));
 
 			Click(view, "buttonDelete");
 			Assert.IsEmpty(goas);
@@ -96,8 +104,7 @@ namespace BribeRen.Tests
 			RichTextBox recipe = Get<RichTextBox>(view, "richTextBoxRecipe");
 			recipe.Text = "Gui Pi Tang";
 			List<string> dialogs = Click(view, "buttonPrint");
-			StringAssert.Contains("Printer", dialogs[0]);
-			StringAssert.Contains("MessageBox", dialogs[1]);
+			StringAssert.Contains("Printer", dialogs.Single());
 			Assert.AreEqual("Gui Pi Tang", Get<TextBox>(ToolMethods.ObjectToPrint, "textBoxRecipe").Text);
 			((Form)ToolMethods.ObjectToPrint).Dispose();
 
@@ -114,6 +121,10 @@ namespace BribeRen.Tests
 			Assert.AreEqual("Days to pay:", Get<Label>(options, "labelDaysToPay").Text);
 			SetText(options, "textBoxDaysToPay", "30");
 			SetText(options, "textBoxCompanyAddress", "Praxis Lin");
+			string logo = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".png");
+			File.WriteAllText(logo, string.Empty);
+			Click(options, "buttonBrowse", TypeFileName(logo));
+			Assert.AreEqual(logo, Get<TextBox>(options, "textBoxCompanyLogo").Text);
 			Get<ComboBox>(options, "comboBoxLanguage").SelectedIndex = 1;
 			Click(options, "buttonSave");
 			Settings.Default.Reload();
@@ -154,9 +165,15 @@ namespace BribeRen.Tests
 			recipe.SelectAll();
 			ContextMenuStripHandler.RichTextBoxMouseClick(recipe, new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0));
 			ContextMenuStrip menu = (ContextMenuStrip)typeof(ContextMenuStripHandler).GetField("ContextMenuStrip", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
-			menu.Items.Cast<ToolStripItem>().First(item => item.Text == "Bold").PerformClick();
+			Assert.AreEqual(recipe.PointToScreen(new Point(5, 5)), menu.Location);
+			ToolStripItem bold = menu.Items.Cast<ToolStripItem>().First(item => item.Text == "Bold");
+			Font boldFont = bold.Font;
+			bold.PerformClick();
 			menu.Items.Cast<ToolStripItem>().First(item => item.Text == "Red").PerformClick();
 			menu.Close();
+			ContextMenuStripHandler.RichTextBoxMouseClick(recipe, new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0));
+			menu.Close();
+			Assert.AreSame(boldFont, bold.Font);
 			recipe.SelectAll();
 			Assert.IsTrue(recipe.SelectionFont.Bold);
 			Assert.AreEqual(Color.Red.ToArgb(), recipe.SelectionColor.ToArgb());

@@ -68,7 +68,7 @@ namespace BribeRen.Tests
 			Assert.AreEqual("6 g", recipe.Items[0].SubItems[1].Text);
 
 			StringAssert.Contains("Printer", Click(view, "buttonPrint")[0]);
-			Assert.AreEqual("Huang Qi\t6 g\n", Get<TextBox>(ToolMethods.ObjectToPrint, "textBoxRecipe").Text);
+			Assert.AreEqual("Huang Qi\t6 g\r\n", Get<TextBox>(ToolMethods.ObjectToPrint, "textBoxRecipe").Text);
 			((Form)ToolMethods.ObjectToPrint).Dispose();
 		}
 	}

@@ -100,17 +100,8 @@ namespace BribeRen.Data
 
 		public override int GetHashCode()
 		{
-			// unchecked lets the sum of the field hashes wrap on overflow instead of throwing.
-			return unchecked(
-				this.AdditionalInformation.GetHashCode() +
-				this.Currency.GetHashCode() +
-				this.Description.GetHashCode() +
-				this.Factor.GetHashCode() +
-				this.MaximumCharge.GetHashCode() +
-				this.Number.GetHashCode() +
-				this.Points.GetHashCode() +
-				this.SingleCharge.GetHashCode()
-			);
+			// Like Equals, the hash rests on Number alone, so equal entries hash alike.
+			return this.Number.GetHashCode();
 		}
 	}
 }

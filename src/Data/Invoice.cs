@@ -97,11 +97,8 @@ namespace BribeRen.Data
 
         public override int GetHashCode()
         {
-            // The hash uses other fields than Equals, so two equal invoices can hash differently;
-            // hashed collections may then fail to find them.
-            return unchecked(this.Issued.GetHashCode()
-                + this.Patient.GetHashCode()
-                + this.Type.GetHashCode());
+            // Like Equals, the hash rests on Number alone, so equal invoices hash alike.
+            return this.Number.GetHashCode();
         }
         #endregion
 

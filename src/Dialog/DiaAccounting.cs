@@ -126,14 +126,17 @@ namespace BribeRen.Dialog
 		/// </summary>
 		private void ButtonExportClick(object sender, EventArgs eventArguments)
 		{
-			SaveFileDialog saveFileDialog = new SaveFileDialog { Filter = "*.txt|*.txt" };
-			if (saveFileDialog.ShowDialog() != DialogResult.OK)
+			using (SaveFileDialog saveFileDialog = new SaveFileDialog { Filter = "*.txt|*.txt" })
 			{
-				return;
+				if (saveFileDialog.ShowDialog() != DialogResult.OK)
+				{
+					return;
+				}
+
+				File.WriteAllText(saveFileDialog.FileName, string.Concat(
+					this.listViewInvoices.Items.Cast<ListViewItem>().Select(item => ((Invoice)item.Tag).GetTextFileData())));
 			}
 
-			File.WriteAllText(saveFileDialog.FileName, string.Concat(
-				this.listViewInvoices.Items.Cast<ListViewItem>().Select(item => ((Invoice)item.Tag).GetTextFileData())));
 			ToolMethods.ShowMessageBox("lbl_Done");
 		}
 		#endregion

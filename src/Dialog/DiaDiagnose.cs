@@ -42,8 +42,10 @@ namespace BribeRen.Dialog
 			this.richTextBoxHistory.Rtf = string.Empty;
 			foreach (Diagnose diagnose in DatabaseInterface.CurrentPatient.Diagnoses)
 			{
-				RichTextBox richTextBox = new RichTextBox { Rtf = diagnose.Description };
-				this.richTextBoxHistory.Text = this.richTextBoxHistory.Text + diagnose.Issued + " : " + diagnose.Icd + " " + richTextBox.Text + "\n\n";
+				using (RichTextBox richTextBox = new RichTextBox { Rtf = diagnose.Description })
+				{
+					this.richTextBoxHistory.Text = this.richTextBoxHistory.Text + diagnose.Issued + " : " + diagnose.Icd + " " + richTextBox.Text + "\n\n";
+				}
 			}
 		}
 		#endregion

@@ -153,20 +153,20 @@ namespace BribeRen.Dialog
 			};
 
 			double doubleValue;
-			// The text is parsed with the current culture first. If that fails, it is parsed again
-			// with dots turned into commas. If both fail, the field keeps whatever Goa sets by
-			// default.
-			if(double.TryParse(this.textBoxFactor.Text, out doubleValue) || double.TryParse(this.textBoxFactor.Text.Replace(".", ","), out doubleValue))
+			// The text is parsed with the current culture first, without thousands separators, so a
+			// dot under a comma culture fails there. Then it is parsed again with dots turned into
+			// commas. If both fail, the field keeps whatever Goa sets by default.
+			if(double.TryParse(this.textBoxFactor.Text, NumberStyles.Float, CultureInfo.CurrentCulture, out doubleValue) || double.TryParse(this.textBoxFactor.Text.Replace(".", ","), NumberStyles.Float, CultureInfo.CurrentCulture, out doubleValue))
 			{
 				result.Factor = doubleValue;	
 			}
 
-			if(double.TryParse(this.textBoxSingleCharge.Text, out doubleValue) || double.TryParse(this.textBoxSingleCharge.Text.Replace(".", ","), out doubleValue))
+			if(double.TryParse(this.textBoxSingleCharge.Text, NumberStyles.Float, CultureInfo.CurrentCulture, out doubleValue) || double.TryParse(this.textBoxSingleCharge.Text.Replace(".", ","), NumberStyles.Float, CultureInfo.CurrentCulture, out doubleValue))
 			{
 				result.SingleCharge = doubleValue;
 			}
 
-			if(double.TryParse(this.textBoxMaximumCharge.Text, out doubleValue) || double.TryParse(this.textBoxMaximumCharge.Text.Replace(".", ","), out doubleValue))
+			if(double.TryParse(this.textBoxMaximumCharge.Text, NumberStyles.Float, CultureInfo.CurrentCulture, out doubleValue) || double.TryParse(this.textBoxMaximumCharge.Text.Replace(".", ","), NumberStyles.Float, CultureInfo.CurrentCulture, out doubleValue))
 			{
 				result.MaximumCharge = doubleValue;
 			}

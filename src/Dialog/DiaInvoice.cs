@@ -122,19 +122,25 @@ namespace BribeRen.Dialog
 			page.Show();
 			ToolMethods.ObjectToPrint = page;
 			int startIndex = 0;
-			PrintDocument printDocument = new PrintDocument();
-			printDocument.PrintPage += (printSender, printPageEventArguments) =>
+			using (PrintDocument printDocument = new PrintDocument())
 			{
+				printDocument.PrintPage += (printSender, printPageEventArguments) =>
+				{
+					page.SetData(this.invoice, startIndex);
+					ToolMethods.PrintImage(printSender, printPageEventArguments);
+					startIndex += 20;
+					printPageEventArguments.HasMorePages = startIndex < this.invoice.Goas.Count;
+				};
 				page.SetData(this.invoice, startIndex);
-				ToolMethods.PrintImage(printSender, printPageEventArguments);
-				startIndex += 20;
-				printPageEventArguments.HasMorePages = startIndex < this.invoice.Goas.Count;
-			};
-			page.SetData(this.invoice, startIndex);
-			PrintDialog printDialog = new PrintDialog { Document = printDocument };
-			if (printDialog.ShowDialog() == DialogResult.OK)
-			{
-				printDocument.Print();
+				using (PrintDialog printDialog = new PrintDialog { Document = printDocument })
+				{
+					if (printDialog.ShowDialog() != DialogResult.OK)
+					{
+						return;
+					}
+
+					printDocument.Print();
+				}
 			}
 
 			ToolMethods.ShowMessageBox("lbl_Done");

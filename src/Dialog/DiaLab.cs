@@ -47,13 +47,17 @@ namespace BribeRen.Dialog
 		/// </summary>
 		private void ButtonAddClick(object sender, EventArgs eventArguments)
 		{
-			OpenFileDialog openFileDialog = new OpenFileDialog { Multiselect = false };
-			if (openFileDialog.ShowDialog() != DialogResult.OK)
+			Labor labor;
+			using (OpenFileDialog openFileDialog = new OpenFileDialog { Multiselect = false })
 			{
-				return;
+				if (openFileDialog.ShowDialog() != DialogResult.OK)
+				{
+					return;
+				}
+
+				labor = new Labor { File = openFileDialog.FileName, Issued = DateTime.Now };
 			}
 
-			Labor labor = new Labor { File = openFileDialog.FileName, Issued = DateTime.Now };
 			DatabaseInterface.Add(labor, DatabaseObjectTypeEnum.Labor);
 			this.UpdateData();
 		}

@@ -66,6 +66,7 @@ namespace BribeRen.Dialog
 		{
 			DiaRegister formRegister = new DiaRegister();
 			formRegister.ShowDialog();
+			formRegister.Dispose();
 		}
 		
 		private void ButtonAccountingClick(object sender, EventArgs eventArguments)
@@ -234,6 +235,7 @@ namespace BribeRen.Dialog
 		{
 			DiaOptions diaOptions = new DiaOptions();
 			DialogResult result = diaOptions.ShowDialog();
+			diaOptions.Dispose();
 			
 			switch (result)
 			{

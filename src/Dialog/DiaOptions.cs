@@ -111,16 +111,16 @@ namespace BribeRen.Dialog {
 		/// <param name="eventArguments">Event arguments</param>
 		private void ButtonBrowseClick(object sender, EventArgs eventArguments) {
 			// Create and apply settings for a file chooser.
-			OpenFileDialog openFileDialog = new OpenFileDialog { Multiselect = false };
+			using (OpenFileDialog openFileDialog = new OpenFileDialog { Multiselect = false }) {
 
-			// Leave unless user pressed <OK>.
-			if (openFileDialog.ShowDialog() != DialogResult.OK) {
-				return;
+				// Leave unless user pressed <OK>.
+				if (openFileDialog.ShowDialog() != DialogResult.OK) {
+					return;
+				}
+
+				// The whole path is kept, so the invoice finds the logo wherever the program runs.
+				textBoxCompanyLogo.Text = openFileDialog.FileName;
 			}
-
-			// Only the file name is kept, without its folder, so "C:\Images\logo.png" is stored as
-			// "logo.png".
-			textBoxCompanyLogo.Text = openFileDialog.SafeFileName;
 		}
 
 		/// <summary>

@@ -46,13 +46,15 @@ namespace BribeRen.Dialog
 				return;
 
 			// Set patient address.
-			this.textBoxPatientAddress.Text = invoice.Patient.Address.AddressLine1 + "\n" +
-				invoice.Patient.Address.AddressLine2 + "\n" +
-				invoice.Patient.Address.PostalCode + " " + invoice.Patient.Address.City + "\n" +
-				invoice.Patient.Address.State + "\n" +
-				invoice.Patient.Address.Country + "\n";
+			this.textBoxPatientAddress.Text = invoice.Patient.Address.AddressLine1 + "\r\n" +
+				invoice.Patient.Address.AddressLine2 + "\r\n" +
+				invoice.Patient.Address.PostalCode + " " + invoice.Patient.Address.City + "\r\n" +
+				invoice.Patient.Address.State + "\r\n" +
+				invoice.Patient.Address.Country + "\r\n";
 
-			// Set company logo.
+			// Set company logo; the one set for an earlier page is released first.
+			if (this.pictureBoxCompanyLogo.Image != null)
+				this.pictureBoxCompanyLogo.Image.Dispose();
 			this.pictureBoxCompanyLogo.Image = File.Exists(Settings.Default.CompanyLogo) ? new Bitmap(Settings.Default.CompanyLogo) : Resources.logo.ToBitmap();
 
 			// Set company address.
@@ -62,7 +64,7 @@ namespace BribeRen.Dialog
 			this.textBoxPaymentDetails.Text = Settings.Default.PaymentDetails;
 
 			// Set invoice details.
-			this.textBoxInvoiceDetails.Text = Localization.GetLocalizedText("lbl_Invoice_number") + " " + invoice.Number + "\n";
+			this.textBoxInvoiceDetails.Text = Localization.GetLocalizedText("lbl_Invoice_number") + " " + invoice.Number + "\r\n";
 
 			// Sums only the items shown on this page, not the whole invoice.
 			double total = 0;
@@ -73,7 +75,7 @@ namespace BribeRen.Dialog
 			{
 				Goa goa = invoice.Goas[i];
 				this.textBoxInvoiceDetails.Text += invoice.Issued + "\t" + goa.Number + "\t" + goa.Description + "\t\t" + goa.SingleCharge + " x " + goa.Factor + "\t\t = " +
-					goa.SingleCharge * goa.Factor + "\n";
+					goa.SingleCharge * goa.Factor + "\r\n";
 				// Each line amount is SingleCharge times Factor, for example 10 x 2.3 = 23.
 				total += goa.SingleCharge * goa.Factor;
 
@@ -88,6 +90,8 @@ namespace BribeRen.Dialog
 		{
 			if (disposing && this.components != null)
 				this.components.Dispose();
+			if (disposing && this.pictureBoxCompanyLogo.Image != null)
+				this.pictureBoxCompanyLogo.Image.Dispose();
 
 			base.Dispose(disposing);
 		}

@@ -19,7 +19,8 @@ namespace BribeRen.Dialog
 		{
 			this.InitializeComponent();
 			Localization.Localize(this);
-			this.textBoxRecipe.Text = recipe;
+			// The recipes come with bare line feeds, but a TextBox breaks lines only at "\r\n".
+			this.textBoxRecipe.Text = recipe.Replace("\n", "\r\n");
 		}
 		#endregion
 

@@ -52,12 +52,17 @@ namespace BribeRen.Dialog
 			// printed page.
 			DiaPrintRecipe dpr = new DiaPrintRecipe(recipe);
 			dpr.Show();
-			PrintDocument printDocument = new System.Drawing.Printing.PrintDocument();
-			ToolMethods.ObjectToPrint = dpr;
-			printDocument.PrintPage += ToolMethods.PrintImage;
-			PrintDialog printDialog = new PrintDialog { Document = printDocument };
-			if (printDialog.ShowDialog() == DialogResult.OK)
-				printDocument.Print();
+			using (PrintDocument printDocument = new System.Drawing.Printing.PrintDocument())
+			{
+				ToolMethods.ObjectToPrint = dpr;
+				printDocument.PrintPage += ToolMethods.PrintImage;
+				using (PrintDialog printDialog = new PrintDialog { Document = printDocument })
+				{
+					if (printDialog.ShowDialog() != DialogResult.OK)
+						return;
+					printDocument.Print();
+				}
+			}
 			ToolMethods.ShowMessageBox("lbl_Done");
 		}
 		#endregion

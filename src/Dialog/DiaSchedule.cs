@@ -63,10 +63,12 @@ namespace BribeRen.Dialog
 
 		private void ButtonColorClick(object sender, EventArgs eventArguments)
 		{
-			ColorDialog colorDialog = new ColorDialog { Color = this.buttonColor.BackColor };
-			if (colorDialog.ShowDialog() == DialogResult.OK)
+			using (ColorDialog colorDialog = new ColorDialog { Color = this.buttonColor.BackColor })
 			{
-				this.buttonColor.BackColor = colorDialog.Color;
+				if (colorDialog.ShowDialog() == DialogResult.OK)
+				{
+					this.buttonColor.BackColor = colorDialog.Color;
+				}
 			}
 		}
 

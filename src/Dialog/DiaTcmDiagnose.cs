@@ -33,12 +33,11 @@ namespace BribeRen.Dialog {
             richTextBoxHistory.Rtf = string.Empty;
             foreach (TcmDiagnose tcmdiagnose in DatabaseInterface.CurrentPatient.TcmDiagnoses) {
                 // Convert rtf to text.
-                RichTextBox richTextBox = new RichTextBox {
-                    Rtf = tcmdiagnose.Description
-                };
-                // Each entry is the issued time, " : ", the plain text and a blank line, e.g.
-                // "<issued> : Qi stagnation\n\n".
-                this.richTextBoxHistory.Text = this.richTextBoxHistory.Text + tcmdiagnose.Issued + " : " + richTextBox.Text + "\n\n";
+                using (RichTextBox richTextBox = new RichTextBox { Rtf = tcmdiagnose.Description }) {
+                    // Each entry is the issued time, " : ", the plain text and a blank line, e.g.
+                    // "<issued> : Qi stagnation\n\n".
+                    this.richTextBoxHistory.Text = this.richTextBoxHistory.Text + tcmdiagnose.Issued + " : " + richTextBox.Text + "\n\n";
+                }
             }
         }
 

@@ -90,11 +90,14 @@ namespace BribeRen.Tools
             // the menu items themselves never learn which box was clicked.
             lastRichTextBox = richTextBox;
 
-            // Items are configured right before showing so the menu always reflects the settings
-            // below.
-            InitializeContextMenuStrip();
+            // Items are configured before the menu is first shown, once, so their handlers and fonts
+            // are not added again on each right click.
+            if (ContextMenuStrip.Items.Count == 0)
+            {
+                InitializeContextMenuStrip();
+            }
 
-            ContextMenuStrip.Show();
+            ContextMenuStrip.Show(richTextBox, mouseEventArguments.Location);
         }
 
         /// <summary>
@@ -111,9 +114,9 @@ namespace BribeRen.Tools
         /// </summary>
         private static void Bold()
         {
-            // The new font keeps the name and size of the selection but gets only the bold style,
-            // so any italic or underline on the selection is cleared.
-            Font font = lastRichTextBox.SelectionFont;
+            // The new font keeps the name and size of the selection (of the box, where the selection
+            // mixes fonts) but gets only the bold style, so any italic or underline is cleared.
+            Font font = lastRichTextBox.SelectionFont ?? lastRichTextBox.Font;
             lastRichTextBox.SelectionFont = new Font(font.Name, font.Size, FontStyle.Bold);
         }
 
@@ -214,7 +217,7 @@ namespace BribeRen.Tools
         {
             // Like Bold, this replaces the whole style, so bold or underline on the selection is
             // dropped.
-            Font font = lastRichTextBox.SelectionFont;
+            Font font = lastRichTextBox.SelectionFont ?? lastRichTextBox.Font;
             lastRichTextBox.SelectionFont = new Font(font.Name, font.Size, FontStyle.Italic);
         }
 
@@ -232,7 +235,7 @@ namespace BribeRen.Tools
         private static void Regular()
         {
             // Regular clears every style on the selection while keeping its font name and size.
-            Font font = lastRichTextBox.SelectionFont;
+            Font font = lastRichTextBox.SelectionFont ?? lastRichTextBox.Font;
             lastRichTextBox.SelectionFont = new Font(font.Name, font.Size, FontStyle.Regular);
         }
 
@@ -354,7 +357,7 @@ namespace BribeRen.Tools
         private static void Underline()
         {
             // Underline alone replaces any bold or italic on the selection.
-            Font font = lastRichTextBox.SelectionFont;
+            Font font = lastRichTextBox.SelectionFont ?? lastRichTextBox.Font;
             lastRichTextBox.SelectionFont = new Font(font.Name, font.Size, FontStyle.Underline);
         }
 

@@ -178,25 +178,26 @@ namespace BribeRen.Tools
         /// </param>
         internal static void PrintImage(object objectToPrint, PrintPageEventArgs printPageEventArguments)
         {
-            // The capture rectangle starts at the working area's origin and takes the size of the
-            // control being printed.
-            Rectangle workingArea = SystemInformation.WorkingArea;
-            int x = workingArea.X;
-            int y = SystemInformation.WorkingArea.Y;
+            // The control is drawn into the bitmap from its top-left corner and takes the size of
+            // the control being printed.
+            int x = 0;
+            int y = 0;
             // These values come from the static ObjectToPrint property, not from the objectToPrint
             // parameter, so the property must be set before printing starts.
             int width = ObjectToPrint.Width;
             int height = ObjectToPrint.Height;
 
             var rectangle = new Rectangle(x, y, width, height);
-            var bitmap = new Bitmap(width, height);
-            ObjectToPrint.DrawToBitmap(bitmap, rectangle);
+            using (var bitmap = new Bitmap(width, height))
+            {
+                ObjectToPrint.DrawToBitmap(bitmap, rectangle);
 
-            // The image is drawn at 100,100 in the page's graphics units, which gives a fixed
-            // offset from the top-left corner.
-            var point = new Point(100, 100);
+                // The image is drawn at 100,100 in the page's graphics units, which gives a fixed
+                // offset from the top-left corner.
+                var point = new Point(100, 100);
 
-            printPageEventArguments.Graphics.DrawImage(bitmap, point);
+                printPageEventArguments.Graphics.DrawImage(bitmap, point);
+            }
         }
 
         #endregion
