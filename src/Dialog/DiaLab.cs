@@ -47,7 +47,6 @@ namespace BribeRen.Dialog
 		/// </summary>
 		private void ButtonAddClick(object sender, EventArgs eventArguments)
 		{
-			Labor labor;
 			using (OpenFileDialog openFileDialog = new OpenFileDialog { Multiselect = false })
 			{
 				if (openFileDialog.ShowDialog() != DialogResult.OK)
@@ -55,10 +54,10 @@ namespace BribeRen.Dialog
 					return;
 				}
 
-				labor = new Labor { File = openFileDialog.FileName, Issued = DateTime.Now };
+				Labor labor = new Labor { File = openFileDialog.FileName, Issued = DateTime.Now };
+				DatabaseInterface.Add(labor, DatabaseObjectTypeEnum.Labor);
 			}
 
-			DatabaseInterface.Add(labor, DatabaseObjectTypeEnum.Labor);
 			this.UpdateData();
 		}
 		#endregion

@@ -178,16 +178,13 @@ namespace BribeRen.Tools
         /// </param>
         internal static void PrintImage(object objectToPrint, PrintPageEventArgs printPageEventArguments)
         {
-            // The control is drawn into the bitmap from its top-left corner and takes the size of
-            // the control being printed.
-            int x = 0;
-            int y = 0;
             // These values come from the static ObjectToPrint property, not from the objectToPrint
             // parameter, so the property must be set before printing starts.
             int width = ObjectToPrint.Width;
             int height = ObjectToPrint.Height;
 
-            var rectangle = new Rectangle(x, y, width, height);
+            // The control is drawn into the bitmap from its top-left corner, at its own size.
+            var rectangle = new Rectangle(0, 0, width, height);
             using (var bitmap = new Bitmap(width, height))
             {
                 ObjectToPrint.DrawToBitmap(bitmap, rectangle);
